@@ -679,6 +679,7 @@ namespace Overrider
             Array.Resize<LogOfFile>(ref arrayFileLog, arrayFileLog.Length - 1);
             length = arrayIssueLog.Length;
             arrayIssueLog[length-2] = arrayIssueLog[length-1];
+            arrayIssueLog[length-2].IssueIndex = length-2;
             Array.Resize<LogOfIssue>(ref arrayIssueLog, arrayIssueLog.Length - 1);
             }
         }
