@@ -1956,6 +1956,7 @@ namespace Overrider
             {
             tabControl1.Controls.Add(tabPageDeleted);
             buttonOverriddenDeleted.Text = "Override";
+            buttonDelete.Text = "from Project";
             }
             if (checkedListBoxModified.Items.Count > 0)
             {
