@@ -296,10 +296,9 @@ namespace Overrider
             else
             {
                 comboBox.SelectedIndex = index;
-                // Inserting at 0 shifts the old entry to SelectedIndex + 1. SelectedIndex still
-                // points at it, so RemoveAt drops the old copy.
+                // Inserting at 0 shifts the old entry to index + 1, so RemoveAt drops the old copy.
                 comboBox.Items.Insert(0,comboBox.SelectedItem);
-                comboBox.Items.RemoveAt(comboBox.SelectedIndex);
+                comboBox.Items.RemoveAt(index + 1);
                 comboBox.SelectedIndex = 0;
             }
         }
@@ -1983,8 +1982,9 @@ namespace Overrider
          // Event handler
         void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
+            int index = ((ComboBox)sender).SelectedIndex;
             ((ComboBox)sender).Items.Insert(0,((ComboBox)sender).SelectedItem);
-            ((ComboBox)sender).Items.RemoveAt(((ComboBox)sender).SelectedIndex);
+            ((ComboBox)sender).Items.RemoveAt(index + 1);
             ((ComboBox)sender).SelectedIndex = 0;
             return;
         }
