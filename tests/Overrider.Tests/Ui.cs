@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Overrider;
@@ -40,7 +41,7 @@ static class Ui
         return (T)typeof(Form1).GetField(field, Member).GetValue(form);
     }
 
-    public static string Text(this Form1 form, string control)
+    public static string TextOf(this Form1 form, string control)
     {
         return form.Get<Control>(control).Text;
     }
@@ -58,15 +59,16 @@ static class Ui
         }
         catch (TargetInvocationException e)
         {
-            throw e.InnerException;
+            ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            throw;
         }
     }
 
     /// <summary>
-    /// Calls an event handler. Each message box it opens is closed and its text returned; any other
-    /// modal form is handed to answer, or closed.
+    /// Calls an event handler, from sender or else the form. Each message box it opens is closed and
+    /// its text returned; any other modal form is handed to answer, or closed.
     /// </summary>
-    public static List<string> Click(this Form1 form, string handler, Action<Form> answer = null, EventArgs e = null)
+    public static List<string> Press(this Form1 form, string handler, Action<Form> answer = null, EventArgs e = null, object sender = null)
     {
         var messages = new List<string>();
         var seen = new HashSet<Form>();
@@ -94,9 +96,44 @@ static class Ui
                 }
             };
             timer.Start();
-            form.Call(handler, form, e ?? EventArgs.Empty);
+            form.Call(handler, sender ?? form, e ?? EventArgs.Empty);
         }
         return messages;
+    }
+
+    /// <summary>Answers a file dialog as a user would: types the file name and presses Open.</summary>
+    public static Action<Form> TypeFileName(string path)
+    {
+        return dialog =>
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
+        };
+    }
+
+    /// <summary>Fills the work spaces, their platform folders, override lists and the result folder.</summary>
+    public static void Fill(this Form1 form, Spaces s)
+    {
+        form.Set("comboBoxProjectProject", s.Project);
+        form.Set("textBoxProjectPlatform", Path.Combine(s.Project, "Board/P1"));
+        form.Set("textBoxProjectOverrideList", Path.Combine(s.Project, "override.txt"));
+        form.Set("comboBoxReferenceProject", s.Reference);
+        form.Set("textBoxReferencePlatform", Path.Combine(s.Reference, "Board/R1"));
+        form.Set("textBoxReferenceOverrideList", Path.Combine(s.Reference, "override.txt"));
+        form.Set("comboBoxResult", s.Result);
+    }
+
+    /// <summary>
+    /// History Mode with the three histories filled in from the reference work space, from tag
+    /// KRN00002.R001.0001 to its newest label.
+    /// </summary>
+    public static List<string> AnalyseTags(this Form1 form, Spaces s)
+    {
+        form.Fill(s);
+        form.Press("comboBoxReferenceProject_Leave");
+        form.Set("textBoxTagNumber", "KRN00002.R001.0001");
+        form.Get<CheckBox>("checkBoxHistoryMode").Checked = true;
+        return form.Press("buttonAnalysis_Click");
     }
 
     public static string[] Items(this Form1 form, string list)
@@ -127,6 +164,41 @@ sealed class Spaces : IDisposable
     {
         Directory.CreateDirectory(Project);
         Directory.CreateDirectory(Reference);
+    }
+
+    /// <summary>
+    /// Reference files, project files and override lists, and Feature, CRB and Kernel histories in
+    /// the reference root. Newest first, the Feature tags run KRN00003.R002.0004, .0003, then
+    /// KRN00002.R001.0002 and .0001: that change of CRB prefix leads into the CRB history, whose
+    /// change of kernel between KRN00003.R002 and KRN00002.R002 leads into the Kernel history.
+    /// </summary>
+    public Spaces Histories()
+    {
+        foreach (string file in new[] { "Pkg/a.c", "Pkg/b.c", "Pkg/c.c", "Pkg/d.c", "Board/R1/p.c", "Board/R1/q.c", "Board/R1/r.c" })
+        {
+            Write("reference/" + file, "new " + file);
+        }
+        Write("project/Board/P1/p.c", "old p");
+        Write("project/Pkg/gone/x.c", "x");
+        Write("project/Pkg/gone/sub/y.c", "y");
+        Write("project/Pkg/keep.c", "keep");
+        Write("project/override.txt", "Pkg/a.c Board/P1/a.c");
+        Write("reference/override.txt", "Pkg/a.c Board/R1/a.c");
+        Write("reference/History.txt",
+            "   Label#: KRN00003.R002.0004",
+            "   Tag#: KRN00003.R002.0004", "   Issue#: FEA0000004", "   Modified:", "   1. Pkg/a.c", "   2. Pkg/d.c", "",
+            "   Tag#: KRN00003.R002.0003", "   Issue#: FEA0000003", "   Added:", "   1. Pkg/b.c", "   2. Board/R1/q.c",
+            "   Deleted:", "   1. Pkg/gone/*.*", "   2. Pkg/none.c", "",
+            "   Tag#: KRN00002.R001.0002", "   Issue#: FEA0000002", "   Modified:", "   1. Board/R1/p.c", "   2. Pkg/d.c", "   3. Board/R1/r.c", "",
+            "   Tag#: KRN00002.R001.0001", "   Issue#: FEA0000001", "   Added:", "   1. Pkg/old.c", "");
+        Write("reference/Chipset.txt",
+            "   Tag#: KRN00003.R002", "   Issue#: CRB0000002", "   Added:", "   1. Pkg/c.c", "",
+            "   Tag#: KRN00002.R002", "   Issue#: CRB0000001", "   Modified:", "   1. Pkg/a.c", "",
+            "   Tag#: KRN00002.R001", "   Issue#: CRB0000000", "");
+        Write("reference/Kernel.txt",
+            "   Tag#: KRN00003", "   Issue#: KRN0000003", "   Modified:", "   1. Pkg/a.c", "",
+            "   Tag#: KRN00002", "");
+        return this;
     }
 
     /// <summary>Writes a file under the root from lines, and returns its full path.</summary>
