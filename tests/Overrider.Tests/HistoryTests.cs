@@ -63,9 +63,7 @@ public class HistoryTests
         using (var s = new Spaces().Histories())
         using (var form = Ui.Open())
         {
-            form.Fill(s);
-            form.Press("comboBoxReferenceProject_Leave");
-            form.Get<CheckBox>("checkBoxHistoryMode").Checked = true;
+            form.UseHistories(s);
             form.Set("textBoxTagNumberTo", "KRN00009.R009.0009");
             Assert.Equal(new[] { "Cannot find Tag#" }, form.Press("buttonAnalysis_Click"));
             Assert.True(form.Get<Control>("textBoxTagNumber").Focused);
@@ -84,9 +82,7 @@ public class HistoryTests
         using (var s = new Spaces().Histories())
         using (var form = Ui.Open())
         {
-            form.Fill(s);
-            form.Press("comboBoxReferenceProject_Leave");
-            form.Get<CheckBox>("checkBoxHistoryMode").Checked = true;
+            form.UseHistories(s);
             form.Get<RadioButton>("radioButtonIssue").Checked = true;
             form.Set("textBoxIssueNumber", "CRB0000001");
             Clipboard.Clear();
@@ -208,14 +204,12 @@ public class HistoryTests
         using (var s = new Spaces().Histories())
         using (var form = Ui.Open())
         {
-            form.Fill(s);
+            form.UseHistories(s);
             form.Set("comboBoxResult", "");
             Assert.Equal(new[] { "Assign result folder before action." }, form.Press("buttonBatch_Click"));
 
             form.Set("comboBoxResult", s.Result);
-            form.Press("comboBoxReferenceProject_Leave");
             form.Set("textBoxTagNumber", "KRN00002.R001.0001");
-            form.Get<CheckBox>("checkBoxHistoryMode").Checked = true;
             form.Get<CheckBox>("checkBoxAdded").Checked = false;
             form.Get<CheckBox>("checkBoxDeleted").Checked = true;
             Assert.Equal(new[] { "Finish processing 12 files!" }, form.Press("buttonBatch_Click"));

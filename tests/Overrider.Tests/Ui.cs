@@ -124,15 +124,21 @@ static class Ui
     }
 
     /// <summary>
-    /// History Mode with the three histories filled in from the reference work space, from tag
-    /// KRN00002.R001.0001 to its newest label.
+    /// History Mode with the work spaces filled in, and the three histories and tags filled in from
+    /// the reference work space.
     /// </summary>
-    public static List<string> AnalyseTags(this Form1 form, Spaces s)
+    public static void UseHistories(this Form1 form, Spaces s)
     {
         form.Fill(s);
         form.Press("comboBoxReferenceProject_Leave");
-        form.Set("textBoxTagNumber", "KRN00002.R001.0001");
         form.Get<CheckBox>("checkBoxHistoryMode").Checked = true;
+    }
+
+    /// <summary>Analysis from tag KRN00002.R001.0001 to the newest label.</summary>
+    public static List<string> AnalyseTags(this Form1 form, Spaces s)
+    {
+        form.UseHistories(s);
+        form.Set("textBoxTagNumber", "KRN00002.R001.0001");
         return form.Press("buttonAnalysis_Click");
     }
 
