@@ -553,7 +553,7 @@ namespace Overrider
         /// <summary>
         /// For entries with no override whose path lies under the reference platform folder, a
         /// Modified file gets the matching project-platform file only if that file exists. An Added
-        /// file always gets the swapped path.
+        /// file always gets the swapped path. Nothing changes when no reference platform is set.
         /// </summary>
         void processPlatformCode()
         {
@@ -565,7 +565,7 @@ namespace Overrider
             
             i = 0;
             arrayFile = arrayFileLog;
-            if (0 >= arrayFile.Length)
+            if ((0 >= arrayFile.Length) || string.IsNullOrEmpty(textBoxReferencePlatform.Text))
             {
                 return;
             }
@@ -929,14 +929,14 @@ namespace Overrider
          
         /// <summary>
         /// Same swap as SearchPlatformOverride but without the existence check. A path outside the
-        /// reference platform comes back unchanged.
+        /// reference platform, or any path when none is set, comes back unchanged.
         /// </summary>
         string SwapToProjectPlatform(string refPath)
         {
             string checkStr;
             string projectPlatform,referencePlatform;
             
-            if (string.IsNullOrEmpty(refPath))
+            if (string.IsNullOrEmpty(refPath) || string.IsNullOrEmpty(textBoxReferencePlatform.Text))
             {
                 return refPath;
             }
@@ -1067,7 +1067,8 @@ namespace Overrider
         }
 
         /// <summary>
-        /// Scans the history from the top for a Tag# line whose tag-number part matches strTagTo.
+        /// Scans the history from the top for a Tag# line whose tag-number part matches strTagTo
+        /// (the first Tag# line when strTagTo is null).
         /// From there it collects issues and their Added/Deleted/Modified files until it reaches
         /// the line whose Tag# or Label# equals strTagFrom. Results go into arrayIssueLog and
         /// arrayFileLog at mIssueIndex and mFileCount, which the caller must set to -1 and 0
@@ -1112,7 +1113,7 @@ namespace Overrider
             // Kernel numbers are empty for CB and UNDEFINED, which turns off the recursion into
             // the other history file.
             strKernelFrom = GetKernelNumberByCodeBaseClass(strTagFrom,CbClassId);
-            strKernelTo = GetKernelNumberByCodeBaseClass(strTagTo,CbClassId);
+            strKernelTo = GetKernelNumberByCodeBaseClass(strTagTo ?? "",CbClassId);
             while ((line = sr.ReadLine()) != null)
             {
             if (isInEndingRegion)
@@ -1315,8 +1316,9 @@ namespace Overrider
             {
                 text = GetTagNumberAnchor(line,"Tag#:",CbClassId);
                 // Until the to-tag is found, lines are only tested for it. Only the tag-number
-                // part is compared, so tags with different kernel prefixes still match.
-                if (!string.IsNullOrEmpty(text) && (String.Compare(GetTagNumberCodeBaseClass(strTagTo,CbClassId), GetTagNumberCodeBaseClass(text,CbClassId)) == 0))
+                // part is compared, so tags with different kernel prefixes still match. With no
+                // to-tag, the first Tag# line matches.
+                if (!string.IsNullOrEmpty(text) && (String.Compare(GetTagNumberCodeBaseClass(strTagTo ?? text,CbClassId), GetTagNumberCodeBaseClass(text,CbClassId)) == 0))
                 {
                     isInEndingRegion = true;
                     mIssueIndex++;

@@ -43,6 +43,27 @@ public class HistoryTests
     }
 
     [Fact]
+    public void TagAnalysisRunsWithTheToTagOrTheReferencePlatformLeftEmpty()
+    {
+        using (var s = new Spaces().Histories())
+        using (var form = Ui.Open())
+        {
+            form.UseHistories(s);
+            form.Set("textBoxTagNumber", "KRN00002.R001.0001");
+            form.Set("textBoxTagNumberTo", "");
+            // No to-tag: the analysis starts at the newest Tag#.
+            Assert.Equal(new[] { "Analysis done! check all tabs for result" }, form.Press("buttonAnalysis_Click"));
+            Assert.Equal(new[] { "000.KRN00002.R001.0001", "001.FEA0000002 **" }, form.Items("listBoxIssue").Take(2));
+            Assert.Equal(7, form.Items("listBoxIssue").Length);
+
+            // No reference platform: no file is swapped onto the project platform.
+            form.Set("textBoxReferencePlatform", "");
+            Assert.Equal(new[] { "Analysis done! check all tabs for result" }, form.Press("buttonAnalysis_Click"));
+            Assert.Equal(new[] { "Pkg/b.c", "Board/R1/q.c", "Pkg/c.c" }, form.Items("checkedListBoxAdded"));
+        }
+    }
+
+    [Fact]
     public void AnOverriddenCrbHistoryAddsTheLogHistoryIssue()
     {
         using (var s = new Spaces().Histories())
