@@ -1255,7 +1255,7 @@ namespace Overrider
                                 countOriginalTemp = 0;
                                 if (mode == ODTransMode.Deleted)
                                 {
-                                    if (Directory.Exists(Path.Combine(comboBoxProjectProject.Text, dirPath)))
+                                    if (Directory.Exists(Path.Combine(comboBoxProjectProject.Text, SwapToProjectPlatform(dirPath))))
                                     {
                                         addTreeToHistoryTemp(comboBoxProjectProject.Text, SwapToProjectPlatform(dirPath));
                                     }
@@ -1442,7 +1442,7 @@ namespace Overrider
                         countOriginalTemp = 0;
                         if (mode == ODTransMode.Deleted)
                         {
-                            if (Directory.Exists(Path.Combine(comboBoxProjectProject.Text, dirPath)))
+                            if (Directory.Exists(Path.Combine(comboBoxProjectProject.Text, SwapToProjectPlatform(dirPath))))
                             {
                                 addTreeToHistoryTemp(comboBoxProjectProject.Text, SwapToProjectPlatform(dirPath));
                             }

@@ -64,6 +64,26 @@ public class HistoryTests
     }
 
     [Fact]
+    public void ADeletedFolderUnderTheReferencePlatformListsTheProjectPlatformFolder()
+    {
+        using (var s = new Spaces().Histories())
+        using (var form = Ui.Open())
+        {
+            s.Write("project/Board/P1/old/z.c", "z");
+            string[] history = { "   Tag#: KRN00003.R002.0004", "   Issue#: FEA0000004", "   Deleted:", "   1. Board/R1/old/*.*", "", "   Tag#: KRN00002.R001.0001", "" };
+            s.Write("reference/History.txt", history);
+            s.Write("reference/Chipset.txt", history);
+            form.AnalyseTags(s);
+            Assert.Equal(new[] { "Board/P1/old/z.c" }, form.Items("checkedListBoxDeleted"));
+
+            form.Get<RadioButton>("radioButtonIssue").Checked = true;
+            form.Set("textBoxIssueNumber", "FEA0000004");
+            form.Press("buttonAnalysis_Click");
+            Assert.Equal(new[] { "Board/P1/old/z.c" }, form.Items("checkedListBoxDeleted"));
+        }
+    }
+
+    [Fact]
     public void AnOverriddenCrbHistoryAddsTheLogHistoryIssue()
     {
         using (var s = new Spaces().Histories())
