@@ -508,7 +508,7 @@ namespace Overrider
                 for (j = i+1; j < arrayFile.Length; j++)
                 {
                     LogOfFile logOfFile = arrayFile[j];
-                    if ( (logOfFile.DuplicateNumber > 0) ||
+                    if ( (logOfFile.DuplicateNumber > 0) || (logOfFile.ODMode != ODTransMode.Modified) ||
                          (String.Compare(arrayFile[i].ODOriginal,logOfFile.ODOriginal) != 0))
                     {
                         continue;
@@ -802,6 +802,7 @@ namespace Overrider
             }
             if (!string.IsNullOrEmpty(tag))
             {
+                sr.Close();
                 return tag;
             }
             // Rewinding BaseStream alone does not reset the StreamReader's internal buffer. This
@@ -2750,11 +2751,10 @@ namespace Overrider
             }
             
             updateCheckedTbPages(indexLog);
-            if (listBoxIssue.Text.Length >= 13)
+            if (listBoxIssue.Text.Length >= 14)
             {
                 // Rows look like "NNN." followed by the issue number. This copies the 10
-                // characters after the 4-character prefix, so a row shorter than 14 characters
-                // throws.
+                // characters after the 4-character prefix; a shorter row copies nothing.
                 Clipboard.SetDataObject(listBoxIssue.Text.Substring(4,10));
             }
         }
