@@ -2204,7 +2204,10 @@ namespace Overrider
         
         void comboBoxResult_Leave(object sender, EventArgs e)
         {
+            if (!string.IsNullOrEmpty(comboBoxResult.Text))
+            {
             UpdateComboBox(comboBoxResult, comboBoxResult.Text, true);
+            }
         }
         
         /// <summary>

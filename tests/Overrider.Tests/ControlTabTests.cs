@@ -207,6 +207,10 @@ public class ControlTabTests
             results.SelectedIndex = 1;
             form.Press("comboBox_KeyDown", e: new KeyEventArgs(Keys.Delete), sender: results);
             Assert.Equal(new object[] { "r2", "r1" }, results.Items.Cast<object>());
+            // An empty entry would end the list that the next start reads.
+            form.Set("comboBoxResult", "");
+            form.Press("comboBoxResult_Leave");
+            Assert.Equal(new object[] { "r2", "r1" }, results.Items.Cast<object>());
         }
     }
 
