@@ -338,7 +338,7 @@ namespace Overrider
             this.buttonCopyAdded.Text = "to Project";
             this.toolTip1.SetToolTip(this.buttonCopyAdded, "Copy selected files to Project folder");
             this.buttonCopyAdded.UseVisualStyleBackColor = true;
-            this.buttonCopyAdded.Click += new System.EventHandler(this.buttonCopyAdd_Click);
+            this.buttonCopyAdded.Click += new System.EventHandler(this.buttonCopyAdded_Click);
             // 
             // buttonNoneAdded
             // 
@@ -874,7 +874,7 @@ namespace Overrider
             this.radioButtonIssue.TabStop = true;
             this.radioButtonIssue.Text = "Issue#";
             this.radioButtonIssue.UseVisualStyleBackColor = true;
-            this.radioButtonIssue.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonIssue.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
             // 
             // radioButtonTag
             // 
@@ -886,7 +886,7 @@ namespace Overrider
             this.radioButtonTag.TabStop = true;
             this.radioButtonTag.Text = "Tag#";
             this.radioButtonTag.UseVisualStyleBackColor = true;
-            this.radioButtonTag.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButtonTag.CheckedChanged += new System.EventHandler(this.radioButton_CheckedChanged);
             // 
             // label1
             // 

@@ -23,7 +23,7 @@ namespace Overrider
         {
             // If InitializeComponent or RestoreSettings throws, the half-built form is disposed
             // before the exception leaves the constructor.
-            bool sucessed = false;
+            bool succeeded = false;
             
             try{
             //
@@ -32,11 +32,11 @@ namespace Overrider
             InitializeComponent();
             
             RestoreSettings();
-            sucessed = true;
+            succeeded = true;
             }
             finally
             {
-                if (!sucessed)
+                if (!succeeded)
                 {
                     base.Dispose(true);
                 }
@@ -54,11 +54,11 @@ namespace Overrider
             {
                 appKey.DeleteSubKeyTree(keyName);
             }
-            Microsoft.Win32.RegistryKey combox = appKey.CreateSubKey(keyName);
+            Microsoft.Win32.RegistryKey comboKey = appKey.CreateSubKey(keyName);
             for (int i = 0; (i < comboBox.Items.Count) && ( i < 10); i++)
             {
                 comboBox.SelectedIndex = i;
-                combox.SetValue(i.ToString(),comboBox.Text);
+                comboKey.SetValue(i.ToString(),comboBox.Text);
             }
         }
         
@@ -103,14 +103,14 @@ namespace Overrider
         void RestoreComboSettings(Microsoft.Win32.RegistryKey appKey, string keyName, ComboBox comboBox)
         {
             string str;
-            Microsoft.Win32.RegistryKey combox = appKey.OpenSubKey(keyName);
-            if(combox != null)
+            Microsoft.Win32.RegistryKey comboKey = appKey.OpenSubKey(keyName);
+            if(comboKey != null)
             {
                 // Reading stops at the first missing or empty slot, matching the at-most-10 limit
                 // of SaveComboSettings.
                 for (int i = 0; (i < 10);i++)
                 {
-                    str = (string)combox.GetValue(i.ToString());
+                    str = (string)comboKey.GetValue(i.ToString());
                     if(string.IsNullOrEmpty(str))
                     {
                         break;
@@ -612,11 +612,11 @@ namespace Overrider
         /// Drops the first three characters of a history line and adds CRLF. A line of three
         /// characters or fewer gives only "\r\n".
         /// </summary>
-        string LogLineCrLf(string LogLineCr)
+        string LogLineCrLf(string logLine)
         {
-            if (LogLineCr.Length > 3)
+            if (logLine.Length > 3)
             {
-                return (LogLineCr.Substring(3)+"\r\n");
+                return (logLine.Substring(3)+"\r\n");
             }
             return "\r\n";
         }
@@ -1075,7 +1075,7 @@ namespace Overrider
         /// arrayFileLog at mIssueIndex and mFileCount, which the caller must set to -1 and 0
         /// beforehand.
         /// </summary>
-        void parseExistFilesFromHisotryByTagNumber(string StrHistory,string strTagFrom,string strTagTo)
+        void parseExistFilesFromHistoryByTagNumber(string StrHistory,string strTagFrom,string strTagTo)
         {
             string line;
             string text, strKernelFrom, strKernelTo, strKernel;
@@ -1150,11 +1150,11 @@ namespace Overrider
                     {
                         if (CbClassId == CbClass.CB10)
                         {
-                            parseExistFilesFromHisotryByTagNumber(textBoxHistoryK.Text, strKernel,strKernelTo);
+                            parseExistFilesFromHistoryByTagNumber(textBoxHistoryK.Text, strKernel,strKernelTo);
                         }
                         else if (CbClassId == CbClass.CB14)
                         {
-                            parseExistFilesFromHisotryByTagNumber(textBoxHistoryC.Text, strKernel,strKernelTo);
+                            parseExistFilesFromHistoryByTagNumber(textBoxHistoryC.Text, strKernel,strKernelTo);
                         }
                         strKernelTo = strKernel;
                     }
@@ -1340,7 +1340,7 @@ namespace Overrider
         /// the entered number. It reads up to the next Tag# or Label# after each match. It rebuilds
         /// both arrays and trims them to their used length.
         /// </summary>
-        void parseExistFilesFromHisotryByIssueNumber()
+        void parseExistFilesFromHistoryByIssueNumber()
         {
             int i,j;
             string line;
@@ -1633,15 +1633,15 @@ namespace Overrider
                 }
                 if (!string.IsNullOrEmpty(textBoxHistoryF.Text))
                 {
-                    parseExistFilesFromHisotryByTagNumber(textBoxHistoryF.Text,tagNumberFrom,tagNumberTo);
+                    parseExistFilesFromHistoryByTagNumber(textBoxHistoryF.Text,tagNumberFrom,tagNumberTo);
                 }
                 else if (!string.IsNullOrEmpty(textBoxHistoryC.Text))
                 {
-                    parseExistFilesFromHisotryByTagNumber(textBoxHistoryC.Text,tagNumberFrom,tagNumberTo);
+                    parseExistFilesFromHistoryByTagNumber(textBoxHistoryC.Text,tagNumberFrom,tagNumberTo);
                 }
                 else if (!string.IsNullOrEmpty(textBoxHistoryK.Text))
                 {
-                    parseExistFilesFromHisotryByTagNumber(textBoxHistoryK.Text,tagNumberFrom,tagNumberTo);
+                    parseExistFilesFromHistoryByTagNumber(textBoxHistoryK.Text,tagNumberFrom,tagNumberTo);
                 }
                 // mIssueIndex is the last used slot, so adding one turns it into the count. -1
                 // becomes 0 when no tag matched.
@@ -1651,7 +1651,7 @@ namespace Overrider
             }
             else
             {
-                parseExistFilesFromHisotryByIssueNumber();
+                parseExistFilesFromHistoryByIssueNumber();
             }
             if (arrayIssueLog.Length == 0)
             {
@@ -1697,21 +1697,21 @@ namespace Overrider
             int i;
             string[] arrayDir;
             string dir;
-            string str1,str2;
+            string oemServicesDir,commonDir;
             
             dir = Path.Combine(Path.Combine(RootPath,FolderName),"Zenrabex");
-            str1 = Path.Combine(dir,"OemServices");
-            str2 = Path.Combine(dir,"Common");
+            oemServicesDir = Path.Combine(dir,"OemServices");
+            commonDir = Path.Combine(dir,"Common");
             if (Directory.Exists(dir))
             {
                 arrayDir = Directory.GetDirectories(dir);
                 for (i = 0; i < arrayDir.Length; i++)
                 {
-                    if (String.Compare(str1, arrayDir[i]) == 0)
+                    if (String.Compare(oemServicesDir, arrayDir[i]) == 0)
                     {
                         continue;
                     }
-                    if (String.Compare(str2, arrayDir[i]) == 0)
+                    if (String.Compare(commonDir, arrayDir[i]) == 0)
                     {
                         continue;
                     }
@@ -2125,11 +2125,11 @@ namespace Overrider
                 // Fills the three history paths from History.txt, Chipset.txt and Kernel.txt in
                 // the reference root. The tag comes from the first of them that yields one. A
                 // missing Chipset.txt or Kernel.txt clears the tag.
-                string Path1 = Path.Combine(comboBoxReferenceProject.Text, "History.txt");
-                if (File.Exists(Path1))
+                string historyPath = Path.Combine(comboBoxReferenceProject.Text, "History.txt");
+                if (File.Exists(historyPath))
                 {
-                    textBoxHistoryF.Text = Path1;
-                    textBoxTagNumber.Text = tagFromHistory(Path1);
+                    textBoxHistoryF.Text = historyPath;
+                    textBoxTagNumber.Text = tagFromHistory(historyPath);
                 }
                 else
                 {
@@ -2137,13 +2137,13 @@ namespace Overrider
                     textBoxTagNumber.Text = "";
                 }
                 
-                Path1 = Path.Combine(comboBoxReferenceProject.Text, "Chipset.txt");
-                if (File.Exists(Path1))
+                historyPath = Path.Combine(comboBoxReferenceProject.Text, "Chipset.txt");
+                if (File.Exists(historyPath))
                 {
-                    textBoxHistoryC.Text = Path1;
+                    textBoxHistoryC.Text = historyPath;
                     if (string.IsNullOrEmpty(textBoxTagNumber.Text))
                     {
-                        textBoxTagNumber.Text = tagFromHistory(Path1);
+                        textBoxTagNumber.Text = tagFromHistory(historyPath);
                     }
                 }
                 else
@@ -2155,13 +2155,13 @@ namespace Overrider
                 // that the step below clears.
                 textBoxTagNumberTo.Text = textBoxTagNumber.Text;
                 
-                Path1 = Path.Combine(comboBoxReferenceProject.Text, "Kernel.txt");
-                if (File.Exists(Path1))
+                historyPath = Path.Combine(comboBoxReferenceProject.Text, "Kernel.txt");
+                if (File.Exists(historyPath))
                 {
-                    textBoxHistoryK.Text = Path1;
+                    textBoxHistoryK.Text = historyPath;
                     if (string.IsNullOrEmpty(textBoxTagNumber.Text))
                     {
-                        textBoxTagNumber.Text = tagFromHistory(Path1);
+                        textBoxTagNumber.Text = tagFromHistory(historyPath);
                     }
                 }
                 else
@@ -2573,7 +2573,7 @@ namespace Overrider
             buttonCopyAdded.Text = tip;
         }
         
-        void buttonCopyAdd_Click(object sender, EventArgs e)
+        void buttonCopyAdded_Click(object sender, EventArgs e)
         {
             string destPath;
             
@@ -2603,17 +2603,17 @@ namespace Overrider
              
         void tabPageAdded_Enter(object sender, EventArgs e)
         {
-            int itemChecked = checkedListBoxAdded.Items.Count;
-            int itemCnt = checkedListBoxAdded.CheckedItems.Count;
-            toolStripStatusLabelCount.Text = itemCnt.ToString() + "/" + itemChecked.ToString() + " items";
+            int itemCount = checkedListBoxAdded.Items.Count;
+            int checkedCount = checkedListBoxAdded.CheckedItems.Count;
+            toolStripStatusLabelCount.Text = checkedCount.ToString() + "/" + itemCount.ToString() + " items";
             toolStripStatusLabelCount.Visible = true;
         }
         
         void tabPageDeleted_Enter(object sender, EventArgs e)
         {
-            int itemChecked = checkedListBoxDeleted.Items.Count;
-            int itemCnt = checkedListBoxDeleted.CheckedItems.Count;
-            toolStripStatusLabelCount.Text = itemCnt.ToString() + "/" + itemChecked.ToString() + " items";
+            int itemCount = checkedListBoxDeleted.Items.Count;
+            int checkedCount = checkedListBoxDeleted.CheckedItems.Count;
+            toolStripStatusLabelCount.Text = checkedCount.ToString() + "/" + itemCount.ToString() + " items";
             toolStripStatusLabelCount.Visible = true;
         }
         
@@ -2660,9 +2660,9 @@ namespace Overrider
 
         void tabPageModified_Enter(object sender, EventArgs e)
         {
-            int itemChecked = checkedListBoxModified.Items.Count;
-            int itemCnt = checkedListBoxModified.CheckedItems.Count;
-            toolStripStatusLabelCount.Text = itemCnt.ToString() + "/" + itemChecked.ToString() + " items";
+            int itemCount = checkedListBoxModified.Items.Count;
+            int checkedCount = checkedListBoxModified.CheckedItems.Count;
+            toolStripStatusLabelCount.Text = checkedCount.ToString() + "/" + itemCount.ToString() + " items";
             toolStripStatusLabelCount.Visible = true;
             
         }
@@ -2732,8 +2732,8 @@ namespace Overrider
         
         void tabPageIssues_Enter(object sender, EventArgs e)
         {
-            int itemCnt = listBoxIssue.Items.Count;
-            toolStripStatusLabelCount.Text = itemCnt.ToString() + " items";
+            int itemCount = listBoxIssue.Items.Count;
+            toolStripStatusLabelCount.Text = itemCount.ToString() + " items";
             toolStripStatusLabelCount.Visible = true;
         }
          
@@ -2767,7 +2767,7 @@ namespace Overrider
             MessageBox.Show( "Copyright (c) 1983-2012, Zenrabex Software Corporation. All Rights Reserved.");
         }
          
-        void radioButton1_CheckedChanged(object sender, EventArgs e)
+        void radioButton_CheckedChanged(object sender, EventArgs e)
         {
             textBoxTagNumber.Enabled = radioButtonTag.Checked;
             textBoxTagNumberTo.Enabled = textBoxTagNumber.Enabled;
@@ -2776,23 +2776,23 @@ namespace Overrider
         
         void tabPageOverridden_Enter(object sender, EventArgs e)
         {
-            int itemChecked = checkedListBoxOverridden.Items.Count;
-            int itemCnt = checkedListBoxOverridden.CheckedItems.Count;
-            toolStripStatusLabelCount.Text = itemCnt.ToString() + "/" + itemChecked.ToString() + " items";
+            int itemCount = checkedListBoxOverridden.Items.Count;
+            int checkedCount = checkedListBoxOverridden.CheckedItems.Count;
+            toolStripStatusLabelCount.Text = checkedCount.ToString() + "/" + itemCount.ToString() + " items";
             toolStripStatusLabelCount.Visible = true;
         }
         
         void tabPageReference_Enter(object sender, EventArgs e)
         {
-            int itemCnt = listBoxReference.Items.Count;
-            toolStripStatusLabelCount.Text = itemCnt.ToString() + " items";
+            int itemCount = listBoxReference.Items.Count;
+            toolStripStatusLabelCount.Text = itemCount.ToString() + " items";
             toolStripStatusLabelCount.Visible = true;
         }
 
         void tabPageProject_Enter(object sender, EventArgs e)
         {
-            int itemCnt = listBoxProject.Items.Count;
-            toolStripStatusLabelCount.Text = itemCnt.ToString() + " items";
+            int itemCount = listBoxProject.Items.Count;
+            toolStripStatusLabelCount.Text = itemCount.ToString() + " items";
             toolStripStatusLabelCount.Visible = true;
         }
         

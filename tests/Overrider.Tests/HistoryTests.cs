@@ -161,7 +161,7 @@ public class HistoryTests
         using (var form = Ui.Open())
         {
             form.AnalyseTags(s);
-            Assert.Equal(new[] { "Finish copying 2 files to " + s.Project + " ! " }, form.Press("buttonCopyAdd_Click"));
+            Assert.Equal(new[] { "Finish copying 2 files to " + s.Project + " ! " }, form.Press("buttonCopyAdded_Click"));
             Assert.True(File.Exists(Path.Combine(s.Project, "Pkg/b.c")));
             Assert.True(File.Exists(Path.Combine(s.Project, "Pkg/c.c")));
             Assert.Equal(new[] { "Board/R1/q.c  <-  Board/P1/q.c : FEA0000003" }, form.Items("checkedListBoxAdded"));
@@ -174,13 +174,13 @@ public class HistoryTests
             Assert.Empty(form.Checked("checkedListBoxAdded"));
             form.Press("buttonAllAdded_Click");
             string tag = Path.Combine(s.Result, "KRN00002.R001.0001");
-            Assert.Equal(new[] { "Finish copying 1 files to " + tag + " ! " }, form.Press("buttonCopyAdd_Click"));
+            Assert.Equal(new[] { "Finish copying 1 files to " + tag + " ! " }, form.Press("buttonCopyAdded_Click"));
             Assert.Equal("new Board/R1/q.c", File.ReadAllText(Path.Combine(tag, "Board/P1/q.c")).Trim());
 
             // An older issue's row adds its own folder.
             form.Get<ListBox>("listBoxIssue").SelectedIndex = 5;
             form.Press("buttonOverriddenAdded_Click");
-            form.Press("buttonCopyAdd_Click");
+            form.Press("buttonCopyAdded_Click");
             Assert.True(File.Exists(Path.Combine(tag, "005.FEA0000003/Board/P1/q.c")));
             Assert.Equal(new[] { "Pkg/b.c" }, form.Items("checkedListBoxAdded"));
             Assert.Empty(form.Checked("checkedListBoxAdded"));
