@@ -49,7 +49,6 @@ namespace Overrider
         /// </summary>
         void SaveComboSettings(Microsoft.Win32.RegistryKey appKey, string keyName, ComboBox comboBox)
         {
-            string keyOfIndex = keyName + "_Index";
             if (appKey.OpenSubKey(keyName, true) != null)
             {
                 appKey.DeleteSubKeyTree(keyName);
@@ -219,8 +218,7 @@ namespace Overrider
                 }
                 else
                 {
-                    bool toggleChecked = !checkedValue?true:false;
-                    checkedListBox.SetItemChecked(i,toggleChecked);
+                    checkedListBox.SetItemChecked(i,!checkedValue);
                 }
             }
             if (checkedValue)
@@ -251,8 +249,7 @@ namespace Overrider
                 }
                 else
                 {
-                    bool toggleChecked = !checkedValue?true:false;
-                    checkedListBox.SetItemChecked(i,toggleChecked);
+                    checkedListBox.SetItemChecked(i,!checkedValue);
                 }
             }
             if (checkedValue)
@@ -495,21 +492,19 @@ namespace Overrider
         void markMultipleModifiedFiles()
         {
             int i,j,num;
-            LogOfFile[] arrayFile;
             
-            arrayFile = arrayFileLog;
-            for (i = 0; i < arrayFile.Length-1; i++)
+            for (i = 0; i < arrayFileLog.Length-1; i++)
             {
-                if (arrayFile[i].ODMode != ODTransMode.Modified)
+                if (arrayFileLog[i].ODMode != ODTransMode.Modified)
                 {
                     continue;
                 }
                 num = 1;
-                for (j = i+1; j < arrayFile.Length; j++)
+                for (j = i+1; j < arrayFileLog.Length; j++)
                 {
-                    LogOfFile logOfFile = arrayFile[j];
+                    LogOfFile logOfFile = arrayFileLog[j];
                     if ( (logOfFile.DuplicateNumber > 0) || (logOfFile.ODMode != ODTransMode.Modified) ||
-                         (String.Compare(arrayFile[i].ODOriginal,logOfFile.ODOriginal) != 0))
+                         (String.Compare(arrayFileLog[i].ODOriginal,logOfFile.ODOriginal) != 0))
                     {
                         continue;
                     }
@@ -531,20 +526,16 @@ namespace Overrider
         int removeFileLog(int index)
         {
             int i;
-            LogOfFile[] arrayFile;
             
             i= index;
-            arrayFile = arrayFileLog;
-            if (index < arrayFile.Length-1)
+            if (index < arrayFileLog.Length-1)
             {
                 do
                 {
-                    int k = i + 1;
-                    arrayFile[i] = arrayFile[k];
-                    i = k;
-                    arrayFile = arrayFileLog;
+                    arrayFileLog[i] = arrayFileLog[i + 1];
+                    i++;
                 }
-                while (i < arrayFile.Length-1);
+                while (i < arrayFileLog.Length-1);
             }
             Array.Resize(ref arrayFileLog, i);
             return (index - 1);
@@ -560,22 +551,19 @@ namespace Overrider
             int i;
             string pathOfPlatform;
             LogOfFile logFile;
-            LogOfFile[] arrayFile;
             ODTransMode mode;
             
             i = 0;
-            arrayFile = arrayFileLog;
-            if ((0 >= arrayFile.Length) || string.IsNullOrEmpty(textBoxReferencePlatform.Text))
+            if ((0 >= arrayFileLog.Length) || string.IsNullOrEmpty(textBoxReferencePlatform.Text))
             {
                 return;
             }
             {
                 do
                 {
-                    if (String.IsNullOrEmpty(arrayFile[i].ODOverride) == false)
+                    if (!String.IsNullOrEmpty(arrayFileLog[i].ODOverride))
                     {
                         i++;
-                        arrayFile = arrayFileLog;
                         continue;
                     }
                     
@@ -586,7 +574,6 @@ namespace Overrider
                     if (!isPlatformCode(arrayFileLog[i].ODOriginal,pathOfPlatform))
                     {
                         i++;
-                        arrayFile = arrayFileLog;
                         continue;
                     }            
                     {
@@ -602,9 +589,8 @@ namespace Overrider
                         }
                     }
                     i++;
-                    arrayFile = arrayFileLog;
                 }
-                while (i < arrayFile.Length);
+                while (i < arrayFileLog.Length);
             }
         }
          
@@ -685,41 +671,36 @@ namespace Overrider
          
         /// <summary>
         /// Fills ODOverride for entries that have none, using BinarySearch. overrideList must be
-        /// sorted by the same comparison the cast OverrideDsc uses.
+        /// sorted by the same comparison, OverrideDsc.CompareTo.
         /// </summary>
         void overrideFileLog(OverrideDsc[] overrideList)
         {
             int i,retIndex;
-            LogOfFile[] arrayFile;
             
             i = 0;
-            arrayFile = arrayFileLog;
-            if (0 >= arrayFile.Length)
+            if (0 >= arrayFileLog.Length)
             {
                 return;
             }
             {
                 do
                 {
-                    if (String.IsNullOrEmpty(arrayFile[i].ODOverride) == false)
+                    if (!String.IsNullOrEmpty(arrayFileLog[i].ODOverride))
                     {
                         i++;
-                        arrayFile = arrayFileLog;
                         continue;
                     }
                     
-                    retIndex = Array.BinarySearch<OverrideDsc>(overrideList, (OverrideDsc)arrayFileLog[i]);
+                    retIndex = Array.BinarySearch<OverrideDsc>(overrideList, arrayFileLog[i]);
                     if (retIndex < 0)
                     {
                         i++;
-                        arrayFile = arrayFileLog;
                         continue;
                     }
                     arrayFileLog[i].ODOverride = overrideList[retIndex].ODOverride;
                     i++;
-                    arrayFile = arrayFileLog;
                 }
-                while (i < arrayFile.Length);
+                while (i < arrayFileLog.Length);
             }
         }
          
@@ -772,7 +753,7 @@ namespace Overrider
         /// </summary>
         string tagFromHistory(string filename)
         {
-            string line,sub;
+            string line;
             string tag;
             
             if (string.IsNullOrEmpty(filename))
@@ -789,8 +770,7 @@ namespace Overrider
                     int deliIndex = line.IndexOf(deliTag);
                     if (deliIndex != -1)
                     {
-                        sub = line.Substring(deliTag.Length+deliIndex).Trim();
-                        tag = sub;
+                        tag = line.Substring(deliTag.Length+deliIndex).Trim();
                         break;
                     }
                     line = sr.ReadLine();
@@ -817,8 +797,7 @@ namespace Overrider
                     int deliIndex = line.IndexOf(deliTag);
                     if (deliIndex != -1)
                     {
-                        sub = line.Substring(deliTag.Length+deliIndex).Trim();
-                        tag = sub;
+                        tag = line.Substring(deliTag.Length+deliIndex).Trim();
                         break;
                     }
                     line = sr.ReadLine();
@@ -835,7 +814,7 @@ namespace Overrider
          
         string tagFromHistoryTag(string filename)
         {
-            string line,sub,sub2;
+            string line,sub;
             string tag;
             int IndexOfTagFormat;
             
@@ -861,8 +840,7 @@ namespace Overrider
                         IndexOfTagFormat = sub.LastIndexOf('.');
                         if (sub.Length - IndexOfTagFormat - 1 == 4)
                         {
-                            sub2 = sub.Substring(IndexOfTagFormat+2);
-                            tag = sub2;
+                            tag = sub.Substring(IndexOfTagFormat+2);
                         }
                         else
                         {
@@ -1055,7 +1033,6 @@ namespace Overrider
         /// </summary>
         string GetTagNumberAnchor(string strLine, string anchorStr, CbClass CodeBaseClass)
         {
-            string strResult;
             int iDeliIndex;
 
             iDeliIndex = strLine.IndexOf(anchorStr);
@@ -1063,8 +1040,7 @@ namespace Overrider
             {
                 return "";
             }
-            strResult = strLine.Substring(anchorStr.Length+iDeliIndex).Trim();
-            return strResult;
+            return strLine.Substring(anchorStr.Length+iDeliIndex).Trim();
         }
 
         /// <summary>
@@ -1140,8 +1116,6 @@ namespace Overrider
                     strKernel = GetKernelNumberByCodeBaseClass(text,CbClassId);
                     if (!string.IsNullOrEmpty(strKernel))
                     {
-                    if (!string.IsNullOrEmpty(strKernelFrom))
-                    {
                     // When the kernel prefix changes between tags, the kernel (CB10) or chipset
                     // (CB14) history for the span from the new kernel up to the previous one is
                     // parsed into the same arrays. The recursion therefore appends to the shared
@@ -1160,7 +1134,6 @@ namespace Overrider
                     }
                     }
                     }
-                    }
                 // Only a Tag# line opens a new issue slot. A Label# line is treated as a boundary
                 // but is not logged as an issue.
                 if (hasTag)
@@ -1176,11 +1149,9 @@ namespace Overrider
                     {
                         // The +8 skips "Issue#:" (7 characters) plus the one character after it,
                         // and the result is trimmed.
-                        text = line.Substring(deliIndex+8).Trim();
-                        strIssue = text;
+                        strIssue = line.Substring(deliIndex+8).Trim();
                         arrayIssueLog[mIssueIndex].IssueNumber = strIssue;
-                        i = mIssueIndex;
-                        arrayIssueLog[i].IssueIndex = i;
+                        arrayIssueLog[mIssueIndex].IssueIndex = mIssueIndex;
                         arrayIssueLog[mIssueIndex].LogText += LogLineCrLf(line);
                     }    
                     else
@@ -1332,7 +1303,6 @@ namespace Overrider
             }
             }
             sr.Close();
-            return;
         }
         
         /// <summary>
@@ -1518,7 +1488,6 @@ namespace Overrider
             // OverrideAnalysis reports as "Cannot find Issue#".
             Array.Resize(ref arrayIssueLog,index+1);
             Array.Resize(ref arrayFileLog,i);
-            return;
         }
         
         bool OverrideAnalysis()
@@ -1621,15 +1590,10 @@ namespace Overrider
             if (radioButtonTag.Checked)
             {
                 string tagNumberTo = null;
-                string tagNumberFrom;
+                string tagNumberFrom = textBoxTagNumber.Text;
                 if (!string.IsNullOrEmpty(textBoxTagNumberTo.Text))
                 {
                     tagNumberTo = textBoxTagNumberTo.Text;
-                    tagNumberFrom = textBoxTagNumber.Text;
-                }
-                else
-                {
-                    tagNumberFrom = textBoxTagNumber.Text;
                 }
                 if (!string.IsNullOrEmpty(textBoxHistoryF.Text))
                 {
@@ -1780,7 +1744,6 @@ namespace Overrider
         {
             string dirPathName;
             bool ifProject = false;
-            DateTime currentTime;
             
             if (String.Compare(dirPathTgt,comboBoxProjectProject.Text) == 0)
             {
@@ -1812,8 +1775,7 @@ namespace Overrider
             }
             if(ifProject)
             {
-            currentTime = System.DateTime.Now;
-            File.SetLastWriteTime(filePathTgt, currentTime);
+            File.SetLastWriteTime(filePathTgt, DateTime.Now);
             }
             return true;
         }
@@ -1830,8 +1792,7 @@ namespace Overrider
             OverrideDsc od;
             string prevOriginal;
             
-            int arrayLength = OverrideList.Length;
-            OverrideUniq= new OverrideDsc[arrayLength];
+            OverrideUniq= new OverrideDsc[OverrideList.Length];
             for (i = 0; i < OverrideList.Length;i++)
             {
                 OverrideUniq[i] = new OverrideDsc();
@@ -1879,70 +1840,56 @@ namespace Overrider
             string str;
             for (int i = 0; i < arrayFileLog.Length; i++)
             {
+                logOfFile = arrayFileLog[i];
                 if (IssueIndex == arrayIssueLog.Length - 1)
                 {
-                    logOfFile = arrayFileLog[i];
                     if (logOfFile.DuplicateNumber > 1)
                     {
                         continue;
                     }
                     if (string.IsNullOrEmpty(logOfFile.ODOverride))
                     {
-                        str = arrayFileLog[i].ODOriginal;
+                        str = logOfFile.ODOriginal;
                     }
                     else
                     {
-                        str = arrayFileLog[i].ODOriginal + "  <-  " + arrayFileLog[i].ODOverride + " : " + arrayFileLog[i].IssueNumber;
+                        str = logOfFile.ODOriginal + "  <-  " + logOfFile.ODOverride + " : " + logOfFile.IssueNumber;
                     }
                 }
                 else
                 {
-                    logOfFile = arrayFileLog[i];
                     if (logOfFile.IssueIndex != IssueIndex)
                     {
                         continue;
                     }
+                    if (string.IsNullOrEmpty(logOfFile.ODOverride))
                     {
-                        if (string.IsNullOrEmpty(logOfFile.ODOverride))
+                        if (logOfFile.DuplicateNumber < 1)
                         {
-                            logOfFile = arrayFileLog[i];
-                            if (logOfFile.DuplicateNumber < 1)
-                            {
-                                str = logOfFile.ODOriginal;
-                            }
-                            else
-                            {
-                                // A repeated Modified file with no override is shown as mapping
-                                // onto itself, so the arrow leaves it unchecked like an override.
-                                if (string.IsNullOrEmpty(logOfFile.ODOverride))
-                                {
-                                    string s = arrayFileLog[i].ODOriginal;
-                                    str = s + "  <-  " + s;
-                                }
-                                else
-                                {
-                                    logOfFile = arrayFileLog[i];
-                                    str = logOfFile.ODOriginal + "  <-  " + logOfFile.ODOverride;
-                                }
-                            }
+                            str = logOfFile.ODOriginal;
                         }
                         else
                         {
-                            logOfFile = arrayFileLog[i];
-                            str = logOfFile.ODOriginal + "  <-  " + logOfFile.ODOverride;
+                            // A repeated Modified file with no override is shown as mapping
+                            // onto itself, so the arrow leaves it unchecked like an override.
+                            str = logOfFile.ODOriginal + "  <-  " + logOfFile.ODOriginal;
                         }
                     }
+                    else
+                    {
+                        str = logOfFile.ODOriginal + "  <-  " + logOfFile.ODOverride;
+                    }
                 }
-                switch (arrayFileLog[i].ODMode)
+                switch (logOfFile.ODMode)
                 {
                 case ODTransMode.Added:
-                    checkedListBoxAdded.Items.Add(str, str.Contains("  <-  ") ? false : true);
+                    checkedListBoxAdded.Items.Add(str, !str.Contains("  <-  "));
                     break;
                 case ODTransMode.Deleted:
-                    checkedListBoxDeleted.Items.Add(str, str.Contains("  <-  ") ? false : true);
+                    checkedListBoxDeleted.Items.Add(str, !str.Contains("  <-  "));
                     break;
                 case ODTransMode.Modified:
-                    checkedListBoxModified.Items.Add(str, str.Contains("  <-  ") ? false : true);
+                    checkedListBoxModified.Items.Add(str, !str.Contains("  <-  "));
                     break;
                 }
             }
@@ -1973,11 +1920,12 @@ namespace Overrider
         {
             // The Delete key removes the selected entry from the history list only, and the text
             // box keeps its text.
+            ComboBox comboBox = (ComboBox)sender;
             if (e.KeyCode == Keys.Delete)
             {
-                if ((((ComboBox)sender).Items.Count > 0) && (((ComboBox)sender).SelectedIndex >= 0))
+                if ((comboBox.Items.Count > 0) && (comboBox.SelectedIndex >= 0))
                 {
-                    ((ComboBox)sender).Items.RemoveAt(((ComboBox)sender).SelectedIndex);
+                    comboBox.Items.RemoveAt(comboBox.SelectedIndex);
                 }
             }
         }
@@ -1985,11 +1933,11 @@ namespace Overrider
          // Event handler
         void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            int index = ((ComboBox)sender).SelectedIndex;
-            ((ComboBox)sender).Items.Insert(0,((ComboBox)sender).SelectedItem);
-            ((ComboBox)sender).Items.RemoveAt(index + 1);
-            ((ComboBox)sender).SelectedIndex = 0;
-            return;
+            ComboBox comboBox = (ComboBox)sender;
+            int index = comboBox.SelectedIndex;
+            comboBox.Items.Insert(0,comboBox.SelectedItem);
+            comboBox.Items.RemoveAt(index + 1);
+            comboBox.SelectedIndex = 0;
         }
 
         /// <summary>
@@ -2026,10 +1974,8 @@ namespace Overrider
         /// </summary>
         void Form1_Load(object sender, System.EventArgs e)
         {
-        Point location = formLocation;
-        Location = location;
-        Size size = formSize;
-        Size = size;
+        Location = formLocation;
+        Size = formSize;
         this.Refresh();
         WindowState = formWindowState;
         this.Refresh();
@@ -2060,11 +2006,7 @@ namespace Overrider
             {
                 formSize = Size;
             }
-            int width1 = statusStrip1.Width;
-            int width2 = toolStripStatusLabelCount.Width;
-            const int denominator = 20;
-            int balance = -denominator - width2;
-            toolStripProgressBar1.Width = statusStrip1.Width + balance;
+            toolStripProgressBar1.Width = statusStrip1.Width - toolStripStatusLabelCount.Width - 20;
         }
         
         void labelProjectProject_Click(object sender, System.EventArgs e)
@@ -2230,7 +2172,6 @@ namespace Overrider
             {
                 if (checkBoxHistoryMode.Checked)
                 {
-                int i = 0;
                 foreach (LogOfFile file in arrayFileLog)
                 {
                     // An issue gets one star when any of its files is overridden or appears in
@@ -2238,31 +2179,28 @@ namespace Overrider
                     // lies under the project platform folder and does not contain "BIOS".
                     if (!string.IsNullOrEmpty(file.ODOverride) || (file.DuplicateNumber > 0))
                     {
-                        arrayIssueLog[arrayFileLog[i].IssueIndex].IsOverridden = true;
+                        arrayIssueLog[file.IssueIndex].IsOverridden = true;
                         if (!string.IsNullOrEmpty(file.ODOverride) )
                         {
                         string cmpStr = textBoxProjectPlatform.Text.Substring(comboBoxProjectProject.Text.Length+1);
                         if (file.ODOverride.Contains(cmpStr) && !file.ODOverride.Contains("BIOS"))
                         {
-                            arrayIssueLog[arrayFileLog[i].IssueIndex].IsProjectFile = true;
+                            arrayIssueLog[file.IssueIndex].IsProjectFile = true;
                         }
                         }
                     }
-                    i++;
                 }
                 string tag;
                 LogOfIssue issue;
                 int index;
-                for (i = arrayIssueLog.Length - 1; i >= 0; --i)
+                for (int i = arrayIssueLog.Length - 1; i >= 0; --i)
                 {
                     issue = arrayIssueLog[i];
                     // The display number counts down from the newest issue. With Length 5, issue 4
                     // is shown as "000" and issue 0 as "004". This is the inverse of the mapping
                     // used in listBoxIssue_SelectedIndexChanged.
                     index = arrayIssueLog.Length - 1 - issue.IssueIndex;
-                    {
-                        tag = index.ToString("000") + "." + issue.IssueNumber;
-                    }
+                    tag = index.ToString("000") + "." + issue.IssueNumber;
                     if (arrayIssueLog[i].IsOverridden)
                     {
                         tag += " *";
@@ -2330,7 +2268,6 @@ namespace Overrider
             if (OverrideAnalysis())
             {
                 string referencePath,targetPath;
-                LogOfFile[] arrayFile;
                 
                 // One progress step per file entry, including entries whose kind is switched off.
                 toolStripProgressBar1.Maximum = arrayFileLog.Length;
@@ -2379,9 +2316,8 @@ namespace Overrider
                                 break;
                             }
                             i++;
-                            arrayFile = arrayFileLog;
                         }
-                        while (i < arrayFile.Length);
+                        while (i < arrayFileLog.Length);
                     }
                 }
                 
@@ -2400,11 +2336,9 @@ namespace Overrider
             textBoxHistoryK.Enabled = checkBoxHistoryMode.Checked;
             radioButtonTag.Enabled = checkBoxHistoryMode.Checked;
             radioButtonIssue.Enabled = checkBoxHistoryMode.Checked;
-            textBoxTagNumber.Enabled = ((checkBoxHistoryMode.Checked == true) &&
-                                              (radioButtonTag.Checked == true));
+            textBoxTagNumber.Enabled = checkBoxHistoryMode.Checked && radioButtonTag.Checked;
             textBoxTagNumberTo.Enabled = textBoxTagNumber.Enabled;
-            textBoxIssueNumber.Enabled = ((checkBoxHistoryMode.Checked == true) &&
-                                               (radioButtonIssue.Checked == true));
+            textBoxIssueNumber.Enabled = checkBoxHistoryMode.Checked && radioButtonIssue.Checked;
             checkBoxAdded.Enabled = checkBoxHistoryMode.Checked;
             checkBoxDeleted.Enabled = checkBoxHistoryMode.Checked;
             checkBoxModified.Enabled = checkBoxHistoryMode.Checked;
@@ -2527,23 +2461,15 @@ namespace Overrider
                     {
                         verNum -= size;
                     }
+                    str_new = verNum.ToString(format);
+                    // A leading carry digit is dropped so the run keeps its original width.
+                    if (str_new.Length > format.Length)
                     {
-                        int l = verNum;
-                        str_new = l.ToString(format);
+                        str_new = str_new.Substring(1);
                     }
-                    {
-                        // A leading carry digit is dropped so the run keeps its original width.
-                        if (str_new.Length > format.Length)
-                        {
-                            str_new = str_new.Substring(1);
-                        }
-                    }
-                    {
-                        // Replace swaps every occurrence of the old digit run, not only the last
-                        // one.
-                        string res = version.Replace(str, str_new);
-                        return res;
-                    }
+                    // Replace swaps every occurrence of the old digit run, not only the last
+                    // one.
+                    return version.Replace(str, str_new);
                 }
             }
             return version;
@@ -2744,14 +2670,10 @@ namespace Overrider
             {
                 return;
             }
-            {
             // The issue list shows issues newest first, so list row r maps to arrayIssueLog[Length
             // - 1 - r]. With 5 issues, row 0 is issue 4 and row 4 is issue 0.
-            int index = -1 - listBoxIssue.SelectedIndex;
-            LogOfIssue[] arrayIssue = arrayIssueLog;
-            indexLog = arrayIssue.Length+index;
-            textBoxLog.Text = arrayIssue[indexLog].LogText;
-            }
+            indexLog = arrayIssueLog.Length - 1 - listBoxIssue.SelectedIndex;
+            textBoxLog.Text = arrayIssueLog[indexLog].LogText;
             
             updateCheckedTbPages(indexLog);
             if (listBoxIssue.Text.Length >= 14)
