@@ -13,12 +13,8 @@ namespace OverrideDescriptor
         /// </summary>
         public virtual int CompareTo(OverrideDsc other)
         {
-            System.Collections.CaseInsensitiveComparer comparer;
-            comparer = new System.Collections.CaseInsensitiveComparer();
-            int returnValue = comparer.Compare(this.ODOriginal, other.ODOriginal);
-            // Keeps this instance reachable until the comparison has finished.
-            System.GC.KeepAlive(this);
-            return returnValue;
+            System.Collections.CaseInsensitiveComparer comparer = new System.Collections.CaseInsensitiveComparer();
+            return comparer.Compare(this.ODOriginal, other.ODOriginal);
         }
       }
 }
